@@ -1,0 +1,23 @@
+using System.Runtime.InteropServices;
+
+public class JavaVM
+{
+    /// <summary>
+    /// Each binding resolves the named export from the native "jni" library when first called; its
+    /// int result is a native status code.
+    /// </summary>
+    [DllImport("jni", EntryPoint="DestroyJavaVM")]
+    public static extern int DestroyJavaVM();
+
+    [DllImport("jni", EntryPoint="AttachCurrentThread")]
+    public static extern int AttachCurrentThread();
+
+    [DllImport("jni", EntryPoint="DetachCurrentThread")]
+    public static extern int DetachCurrentThread();
+
+    [DllImport("jni", EntryPoint="GetEnv")]
+    public static extern int GetEnv(int version);
+
+    [DllImport("jni", EntryPoint="AttachCurrentThreadAsDaemon")]
+    public static extern int AttachCurrentThreadAsDaemon();
+}

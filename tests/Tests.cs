@@ -1,0 +1,16 @@
+using Xunit;
+
+public class Tests {
+
+	[Fact]
+	public void ResetKeepsVehicle(){
+		Global.totTime = 3;
+		Global.coinCounter = 7;
+		Global.missedCar = 2;
+		Global.isLevelFailed = Global.isTimeHit = Global.isCarHit = true;
+		Global.oil_tanckerSpeed = 1.0f;
+		Global.attachCarName = "bus";
+		Global.setDefluat();
+		Assert.Equal((150, 0, 0, false, false, false, 20.0f, "bus"), (Global.totTime, Global.coinCounter, Global.missedCar, Global.isLevelFailed, Global.isTimeHit, Global.isCarHit, Global.oil_tanckerSpeed, Global.attachCarName));
+	}
+}
